@@ -1,0 +1,9 @@
+using System.Data;
+
+namespace GSTEntity
+{
+    public interface MsSqllDbInterface
+    {
+        SqlDbType CurrObjMsSqlDbType();
+    }
+}

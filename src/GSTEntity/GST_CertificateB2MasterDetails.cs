@@ -1,0 +1,198 @@
+using System;
+
+
+
+
+
+
+using System.Data;
+
+using System.Data.SqlClient;
+
+
+
+using System.Runtime.Serialization;
+
+
+
+namespace GSTEntity
+
+{
+    [Serializable]
+
+    [DataContract]
+
+    public class GST_CertificateB2MasterDetails : EntityBaseNew
+
+     {
+
+        [DataMember]
+        public int DeleteRow;
+
+
+
+        [DataMember]
+
+        public long Id { get; set; }
+
+        public long MasterID { get; set; }
+
+
+
+        [DataMember]
+        public long AssesseeId { get; set; }
+
+        [DataMember]
+        public long PremiseId { get; set; }
+
+        [DataMember]
+        public int Fyear { get; set; }
+
+        [DataMember]        
+        public int QualificationType { get; set; }
+
+        [DataMember]
+        public string QualificationValue { get; set; }
+
+        
+        
+
+         public GST_CertificateB2MasterDetails()
+
+        {
+
+            DeleteRow = 0;
+
+        }
+
+        #region Protected Methods
+
+        public override MySql.Data.MySqlClient.MySqlDbType CurrObjMySqlDbType(string PropertyName)
+
+        {
+
+            switch (PropertyName)
+
+            {
+
+                case "Id":
+
+                    return MySql.Data.MySqlClient.MySqlDbType.Int64;
+
+                 case "AssesseeId":
+
+                    return MySql.Data.MySqlClient.MySqlDbType.Int64;
+
+                case "PremiseId":
+
+                    return MySql.Data.MySqlClient.MySqlDbType.Int64;
+
+                case "Fyear":
+
+                    return MySql.Data.MySqlClient.MySqlDbType.Int32;
+
+                case "MasterId":
+
+                    return MySql.Data.MySqlClient.MySqlDbType.String;
+
+                case "QualificationType":
+
+                    return MySql.Data.MySqlClient.MySqlDbType.Int64;
+
+                case "QualificationValue":
+
+                    return MySql.Data.MySqlClient.MySqlDbType.String;
+            }
+                return MySql.Data.MySqlClient.MySqlDbType.Decimal;
+        }
+
+
+
+        public override SqlDbType CurrObjSqlDbType(string PropertyName)
+
+        {
+
+            switch (PropertyName)
+
+            {
+
+                case "Id":
+
+                    return SqlDbType.BigInt;
+
+                 case "AssesseeId":
+
+                    return SqlDbType.BigInt;
+
+                case "PremiseId":
+
+                    return SqlDbType.BigInt;
+
+                case "Fyear":
+
+                    return SqlDbType.Int;
+
+                case "MasterId":
+
+                    return SqlDbType.BigInt;
+
+                case "QualificationType":
+
+                    return SqlDbType.Int;
+
+                case "QualificationValue":
+
+                    return SqlDbType.VarChar;
+            }
+
+            return SqlDbType.BigInt;
+
+        }
+
+       
+
+        #endregion
+
+
+
+        public override void SetMasterId(long MasterID)
+
+        {
+
+            this.MasterID = MasterID;
+
+        }
+
+        public override string GetTableName()
+
+        {
+
+            return "gst_CertificateB2Details";
+
+        }
+
+
+
+        public override long GetId()
+
+        {
+
+            return Id;
+
+        }
+
+
+
+
+
+        public override int IsDeleteRow()
+
+        {
+
+            return DeleteRow;
+
+        }
+
+    }
+
+}

@@ -1,0 +1,10 @@
+using System.ComponentModel.DataAnnotations;
+
+using System.Data.SqlClient;
+
+namespace GSTEntity
+{
+    class Packupclass
+    {
+    }
+}
