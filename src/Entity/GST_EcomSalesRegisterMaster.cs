@@ -1,6 +1,5 @@
 using System;
 using System.ComponentModel.DataAnnotations;
-using EntityAttributes;
 using System.Data;
 using MySql.Data.MySqlClient;
 using System.Data.SqlClient;

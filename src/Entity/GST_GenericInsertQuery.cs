@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.ComponentModel.DataAnnotations;
-using EntityAttributes;
 using System.Data;
 using MySql.Data.MySqlClient;
 using System.Data.SqlClient;

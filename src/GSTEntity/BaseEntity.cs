@@ -4,7 +4,6 @@ using System.Data;
 using System.Data.SqlClient;
 using MySql.Data.MySqlClient;
 using System.Collections;
-using Web.ZipUtility;
 namespace GSTEntity
 {
     #region GST_Partner

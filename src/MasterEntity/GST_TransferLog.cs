@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.Serialization;
 using MySql;
-using MySqlHelper;
 using MySql.Data.MySqlClient;
 using System.Data;
 

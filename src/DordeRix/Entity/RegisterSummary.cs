@@ -1,4 +1,5 @@
 using GSTUtility;
+using GSTEntity;
 
 namespace WGST
 {

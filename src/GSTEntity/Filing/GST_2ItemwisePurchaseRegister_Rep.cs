@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel.DataAnnotations;
 using System.Runtime.Serialization;
-using DatabaseLayer.SqlDb.MySqlDb;
 using MySql.Data.MySqlClient;
 using System.Data;
 

@@ -6,7 +6,6 @@ using System.Data;
 using System.Data.Common;
 using System.ComponentModel.DataAnnotations;
 using System.Runtime.Serialization;
-using Utility;
 
 namespace GSTEntity
 {

@@ -4,10 +4,7 @@ using System.Data.SqlClient;
 using System.Runtime.Serialization;
 using System.Runtime.Serialization.Formatters.Binary;
 using System.Security.Cryptography;
-using GSTDLL;
 using MySql.Data.MySqlClient;
-using GSTSPLib;
-using Ziper;
 namespace GSTEntity
 {
     [Serializable]
