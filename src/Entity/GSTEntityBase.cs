@@ -187,7 +187,7 @@ namespace GSTEntity
                     {
                         System.Collections.IList list = (System.Collections.IList)cloneableValues[i].GetValue(newObject);
 
-                        foreach (object item in structure)
+                        foreach (object item in structure.Cast<object>().ToList())
                         {
                             if (item.GetType().GetInterface("ICloneable", true) != null)
                             {
