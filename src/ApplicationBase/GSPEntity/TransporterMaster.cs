@@ -10,7 +10,7 @@ namespace GSTEntity
     public class GST_TransporterMaster : EntityBaseNew
     {
         [DataMember] public long Id { get; set; }
-        public long AssesseeID { get; set; }
+        [DataMember] public long AssesseeID { get; set; }
         [DataMember] public long PremiseID { get; set; }
         [DataMember] public string Transporterid { get; set; }
         [DataMember] public string TransporterName { get; set; }
