@@ -281,9 +281,9 @@ namespace GSTEntity
 				case "PartyUnitCode_Data":return SqlDbType.VarChar;
 				case "IsDiffCess":return SqlDbType.Int;
 				case "AppOfTaxRate":return SqlDbType.Decimal;
-				case "section7":return SqlDbType.Int;
-				case "refund":return SqlDbType.Int;
-				case "autorefund":return SqlDbType.Int;
+				case "section7":return SqlDbType.VarChar;
+				case "refund":return SqlDbType.VarChar;
+				case "autorefund":return SqlDbType.VarChar;
 				case "NoteValue":return SqlDbType.Decimal;
 				case "OtherCharges":return SqlDbType.Decimal;
 				case "IRN":return SqlDbType.VarChar;
