@@ -188,6 +188,10 @@ namespace GSTEntity
                     return SqlDbType.VarChar;
                 case "nt_dt":
                     return SqlDbType.Int;
+                case "Ont_num":
+                    return SqlDbType.VarChar;
+                case "Ont_dt":
+                    return SqlDbType.Int;
                 case "inum":
                     return SqlDbType.VarChar;
                 case "rsn":
