@@ -640,6 +640,10 @@ namespace GSTEntity
                     return SqlDbType.BigInt;
                 case "ModifyDate":
                     return SqlDbType.Int;
+                case "Ont_num":
+                    return SqlDbType.VarChar;
+                case "Ont_dt":
+                    return SqlDbType.Int;
 
                 default:
                     return SqlDbType.BigInt;
