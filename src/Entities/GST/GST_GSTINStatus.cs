@@ -139,6 +139,12 @@ namespace GSTEntity
                     return SqlDbType.Decimal;
                 case "nFlag3":
                     return SqlDbType.Decimal;
+                case "TradeName":
+                    return SqlDbType.VarChar;
+                case "nature":
+                    return SqlDbType.VarChar;
+                case "PrinicipleAddress":
+                    return SqlDbType.VarChar;
                 default:
                     return SqlDbType.BigInt;
             }
