@@ -343,7 +343,7 @@ namespace GSTEntity
                     case "ReverseCharge":
                          return SqlDbType.VarChar;
                     case "NoteNum":
-                         return SqlDbType.BigInt;
+                         return SqlDbType.VarChar;
                     case "org_NoteId":
                          return SqlDbType.BigInt;
                     case "Org_NoteNum":
