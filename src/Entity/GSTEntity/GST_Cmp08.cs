@@ -135,15 +135,15 @@ namespace GSTEntity
                 case "Taxpayablestatetax":
                     return MySqlDbType.Decimal;
                 case "Intereststatetax":
-                    return MySqlDbType.Int16;
+                    return MySqlDbType.Decimal;
                 case "Inwardcess":
                     return MySqlDbType.Decimal;
                 case "Taxpayablecess":
                     return MySqlDbType.Decimal;
                 case "Interestcess":
-                    return MySqlDbType.Int16;
+                    return MySqlDbType.Decimal;
                 case "Lastmodifieddate":
-                    return MySqlDbType.Int16;
+                    return MySqlDbType.Int64;
                 case "IsNull":
                     return MySqlDbType.Int16;
                 case "Delflag":
