@@ -227,19 +227,19 @@ namespace GSTEntity
 					return SqlDbType.VarChar;
 				case "IGSTRate":
 					return SqlDbType.Decimal;
-				case "IGSTValue":
+				case "IGSTvalue":
 					return SqlDbType.Decimal;
 				case "CGSTRate":
 					return SqlDbType.Decimal;
-				case "CGSTValue":
+				case "CGSTvalue":
 					return SqlDbType.Decimal;
 				case "SGSTRate":
 					return SqlDbType.Decimal;
-				case "SGSTValue":
+				case "SGSTvalue":
 					return SqlDbType.Decimal;
 				case "CessRate":
 					return SqlDbType.Decimal;
-				case "CessValue":
+				case "Cessvalue":
 					return SqlDbType.Decimal;
 				case "LineItemCode":
 					return SqlDbType.VarChar;
