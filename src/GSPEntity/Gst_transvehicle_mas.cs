@@ -21,6 +21,7 @@ namespace GSTEntity
         /// <summary>
         /// AssesseeID
         /// </summary>
+        [DataMember]
         public long AssesseeID { get; set; }
         /// <summary>
         /// PremiseID
