@@ -947,10 +947,10 @@ namespace GSTEntity
                 case "Export_Type":
                     return System.Data.SqlDbType.VarChar;
 
-                case "CessRate":
+                case "CESSRate":
                     return System.Data.SqlDbType.Decimal;
 
-                case "CessValue":
+                case "CESSValue":
                     return System.Data.SqlDbType.Decimal;
 
                 case "UQC":
