@@ -105,6 +105,10 @@ namespace GSTEntity
                     return SqlDbType.VarChar;
                 case "ReportData_HTML":
                     return SqlDbType.VarChar;
+                case "FileName_Doc":
+                    return SqlDbType.VarChar;
+                case "FileName_HTML":
+                    return SqlDbType.VarChar;
                 case "Flag_C1":
                     return SqlDbType.VarChar;
                 case "Flag_C2":
