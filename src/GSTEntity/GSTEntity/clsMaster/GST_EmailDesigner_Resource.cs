@@ -10,14 +10,14 @@ namespace GSTEntity
 	public class GST_EmailDesigner_Resource : EntityBaseNew
     {
         #region Public Properties   
-        public int ReportType { get; set; }
-        public byte[] ResourceData { get; set; }
-        public string ResourceName { get; set; }
-        public string ResFolder { get; set; }
-        public string Flag_C1 { get; set; }
-        public string Flag_C2 { get; set; }
-        public string Flag_N1 { get; set; }
-        public string Flag_N2 { get; set; }
+        [DataMember] public int ReportType { get; set; }
+        [DataMember] public byte[] ResourceData { get; set; }
+        [DataMember] public string ResourceName { get; set; }
+        [DataMember] public string ResFolder { get; set; }
+        [DataMember] public string Flag_C1 { get; set; }
+        [DataMember] public string Flag_C2 { get; set; }
+        [DataMember] public string Flag_N1 { get; set; }
+        [DataMember] public string Flag_N2 { get; set; }
         
         #endregion 
         
