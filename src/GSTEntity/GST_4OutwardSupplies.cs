@@ -94,6 +94,7 @@ namespace GSTEntity
         [DataMember]
         public decimal CompoudingSGST0 { get; set; }
 
+        [DataMember]
         public decimal Turnover4 { get; set; }
         [DataMember]
         public decimal CompoundingTaxRate4 { get; set; }
