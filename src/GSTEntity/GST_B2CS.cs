@@ -192,6 +192,10 @@ namespace GSTEntity
                 case "nFlag4": return SqlDbType.Decimal;
                 case "nFlag5": return SqlDbType.Decimal;
                 case "nFlag6": return SqlDbType.Decimal;
+                case "AppOfTaxRate": return SqlDbType.Decimal;
+                case "HSNCode": return SqlDbType.VarChar;
+                case "UQC": return SqlDbType.VarChar;
+                case "ItemType": return SqlDbType.VarChar;
                 case "section7": return SqlDbType.VarChar;
                 case "UnitCode": return SqlDbType.VarChar;
 
