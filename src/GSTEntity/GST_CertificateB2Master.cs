@@ -390,6 +390,10 @@ namespace GSTEntity
 
                     return SqlDbType.Int;
 
+                case "SMembershipType":
+
+                    return SqlDbType.VarChar;
+
             }
 
 
