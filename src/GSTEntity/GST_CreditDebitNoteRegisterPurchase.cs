@@ -287,6 +287,12 @@ namespace GSTEntity
                     return System.Data.SqlDbType.VarChar;
                 case "IsModified":
                     return System.Data.SqlDbType.VarChar;
+                case "InEligibility_US_17_5":
+                    return System.Data.SqlDbType.VarChar;
+                case "SupplyType":
+                    return System.Data.SqlDbType.VarChar;
+                case "LeaseOFOldCar":
+                    return System.Data.SqlDbType.VarChar;
                 case "OtherCharges":
                     return System.Data.SqlDbType.Decimal;
             }
