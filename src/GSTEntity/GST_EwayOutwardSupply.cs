@@ -13,6 +13,7 @@ namespace GSTEntity
   {
     [DataMember]
     public int DeleteRow;
+        [DataMember]
         public long Id { get; set; }
 
         [DataMember]
