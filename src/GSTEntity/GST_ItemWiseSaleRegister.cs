@@ -363,9 +363,9 @@ namespace GSTEntity
                     return SqlDbType.SmallInt;
                 case "Export_Type":
                     return SqlDbType.VarChar;
-                case "CessRate":
+                case "CESSRate":
                     return SqlDbType.Decimal;
-                case "CessValue":
+                case "CESSValue":
                     return SqlDbType.Decimal;
                 case "LineItemCode":
                     return SqlDbType.VarChar;
