@@ -342,9 +342,9 @@ namespace GSTEntity
                         return System.Data.SqlDbType.SmallInt;
                     case "Export_Type":
                         return System.Data.SqlDbType.VarChar;
-                    case "CessRate":
+                    case "CESSRate":
                         return System.Data.SqlDbType.Decimal;
-                    case "CessValue":
+                    case "CESSValue":
                         return System.Data.SqlDbType.Decimal;
                     case "LineItemCode":
                         return System.Data.SqlDbType.VarChar;
