@@ -12,10 +12,13 @@ namespace GSTEntity
         [DataMember]
         public int DeleteRow = 0;
 
+        [DataMember]
         public int ID { get; set; }
 
+        [DataMember]
         public string StateName { get; set; }
 
+        [DataMember]
         public string StateCode { get; set; }
 
         public override MySql.Data.MySqlClient.MySqlDbType CurrObjMySqlDbType(string PropertyName)
