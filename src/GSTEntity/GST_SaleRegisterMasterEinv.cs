@@ -421,9 +421,9 @@ namespace GSTEntity
                 case "BondedWarehouse": return SqlDbType.Int;
                 case "modifydate": return SqlDbType.Int;
                 case "orginputtype": return SqlDbType.Int;
-                case "section7": return SqlDbType.Int;
-                case "refund": return SqlDbType.Int;
-                case "autorefund": return SqlDbType.Int;
+                case "section7": return SqlDbType.VarChar;
+                case "refund": return SqlDbType.VarChar;
+                case "autorefund": return SqlDbType.VarChar;
                 case "OtherCharges": return SqlDbType.Decimal;
                 
                 
