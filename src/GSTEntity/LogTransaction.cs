@@ -8,11 +8,11 @@ using System.ComponentModel.DataAnnotations;
         [DataContract]
         public class LogTransaction
         {
-            public long User_Id { get; set; }
-            public string User_Name { get; set; }
-            public string SystemDateTime11 { get; set; }
-            public string ModuleName { get; set; }
-            public string strIP { get; set; }
-            public int DeleteType { get; set; }
+            [DataMember] public long User_Id { get; set; }
+            [DataMember] public string User_Name { get; set; }
+            [DataMember] public string SystemDateTime11 { get; set; }
+            [DataMember] public string ModuleName { get; set; }
+            [DataMember] public string strIP { get; set; }
+            [DataMember] public int DeleteType { get; set; }
         }
     }
