@@ -176,7 +176,7 @@ namespace GSTEntity
                 case "Flag_C1": return System.Data.SqlDbType.VarChar;
                 case "Flag_C2": return System.Data.SqlDbType.VarChar;
                 case "Flag_N1": return System.Data.SqlDbType.Decimal;
-                case "FLag_N2": return System.Data.SqlDbType.Decimal;
+                case "Flag_N2": return System.Data.SqlDbType.Decimal;
                 case "IGSTRate": return System.Data.SqlDbType.Decimal;
                 case "CessRate": return System.Data.SqlDbType.Decimal;
                 case "PartyGSTIN": return System.Data.SqlDbType.VarChar;
