@@ -9,6 +9,7 @@ namespace GSTEntity
     [DataContract]
     public class GST_9OtherReversals : EntityBaseNew
     {
+        [DataMember]
         public int DeleteRow;
 
         #region Constructors
@@ -19,38 +20,55 @@ namespace GSTEntity
         #endregion Constructors
 
         #region Public Properties
+        [DataMember]
         public Int64 Id { get; set; }
 
+        [DataMember]
         public Int64 AssesseeId { get; set; }
 
+        [DataMember]
         public Int64 PremiseId { get; set; }
 
+        [DataMember]
         public int Fyear { get; set; }
 
+        [DataMember]
         public string Description { get; set; }
 
+        [DataMember]
         public int DescId { get; set; }
 
+        [DataMember]
         public decimal CGST { get; set; }
 
+        [DataMember]
         public decimal SGST { get; set; }
 
+        [DataMember]
         public decimal IGST { get; set; }
 
+        [DataMember]
         public decimal CESS { get; set; }
 
+        [DataMember]
         public decimal FlagN1 { get; set; }
 
+        [DataMember]
         public decimal FlagN2 { get; set; }
 
+        [DataMember]
         public decimal FlagN3 { get; set; }
 
+        [DataMember]
         public string FlagC1 { get; set; }
 
+        [DataMember]
         public string FlagC2 { get; set; }
 
+        [DataMember]
         public string FlagC3 { get; set; }
 
+        [DataMember]
         public int DelFlag { get; set; }
         #endregion
 
