@@ -145,13 +145,13 @@ namespace GSTEntity
                 case "HSNCode": return SqlDbType.VarChar;
                 case "TaxableValue": return SqlDbType.VarChar;
                 case "IGSTRate": return SqlDbType.Decimal;
-                case "IGSTValue": return SqlDbType.Decimal;
+                case "IGSTvalue": return SqlDbType.Decimal;
                 case "CGSTRate": return SqlDbType.Decimal;
-                case "CGSTValue": return SqlDbType.Decimal;
+                case "CGSTvalue": return SqlDbType.Decimal;
                 case "SGSTRate": return SqlDbType.Decimal;
-                case "SGSTValue": return SqlDbType.Decimal;
+                case "SGSTvalue": return SqlDbType.Decimal;
                 case "CessRate": return SqlDbType.Decimal;
-                case "CessValue": return SqlDbType.Decimal;
+                case "Cessvalue": return SqlDbType.Decimal;
                 case "LineItemCode": return SqlDbType.VarChar;
                 case "TotalTaxRate": return SqlDbType.Decimal;
                 case "GrossValue": return SqlDbType.Decimal;
