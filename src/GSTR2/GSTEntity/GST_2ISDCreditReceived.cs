@@ -52,6 +52,7 @@ namespace GSTEntity
         public decimal ITCCESS { get; set; }
         [DataMember]
         public string Type { get; set; }
+        [DataMember]
         public Int16 IsFiled { get; set; }
         [DataMember]
         public Int16 IsAmmended { get; set; }
