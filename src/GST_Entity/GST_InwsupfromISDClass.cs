@@ -21,6 +21,7 @@ namespace GSTEntity {
         [DataMember()]
         public int FYear {get; set;}
 
+        [DataMember()]
         public int MonthID { get; set; }
 
         [DataMember()]
@@ -267,6 +268,8 @@ namespace GSTEntity {
                     case "iniitc_ctax":
                         return SqlDbType.Decimal;
                     case "iniitc_stax":
+                        return SqlDbType.Decimal;
+                    case "iniitc_cess":
                         return SqlDbType.Decimal;
                     case "iniitcoth_itax":
                         return SqlDbType.Decimal;
