@@ -133,6 +133,7 @@ namespace GSTEntity
                 case "Place": return SqlDbType.VarChar;
                 case "InvoiceNo": return SqlDbType.VarChar;
                 case "InvoiceDate": return SqlDbType.Int;
+                case "InvoiceValue": return SqlDbType.Decimal;
                 case "EwayBillId": return SqlDbType.BigInt;
                 case "EwayBillNo": return SqlDbType.VarChar;
                 case "EwayBillDate": return SqlDbType.Int;
