@@ -10,6 +10,7 @@ namespace GSTEntity
     [DataContract]
     public class GST_TdsDetails : EntityBaseNew
     {
+        [DataMember]
         public int DeleteRow;
         [DataMember]
         public Int64 Id { get; set; }
