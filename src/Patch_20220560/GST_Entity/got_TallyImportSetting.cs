@@ -15,6 +15,7 @@ namespace GSTEntity
     {
 
         /// 0 - exist, 1 -delete
+        [DataMember]
         public int DeleteRow;
         public GST_TallyImportSettingMas()
         {
