@@ -340,6 +340,8 @@ namespace GSTEntity
                     return SqlDbType.Decimal;
                 case "TotalSGSTValue":
                     return SqlDbType.Decimal;
+                case "TotalCessValue":
+                    return SqlDbType.Decimal;
 
                 case "ItemQuantity":
                     return SqlDbType.Decimal;
