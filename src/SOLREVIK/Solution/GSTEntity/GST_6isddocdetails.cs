@@ -144,6 +144,8 @@ namespace GSTEntity
                     return SqlDbType.BigInt;
     case "Doc_No":
                     return SqlDbType.VarChar;
+    case "DrCrNo":
+                    return SqlDbType.VarChar;
 case "Doc_Date":
                     return SqlDbType.Int;
     case "Doc_Type":
