@@ -102,6 +102,7 @@ namespace GSTEntity
         [DataMember]
         public string NFlag3 { get; set; }
 
+        [DataMember]
         public int TransMode_old { get; set; }
 
         [DataMember]
