@@ -427,11 +427,11 @@ namespace GSTEntity
                 case "AppOfTaxRate":
                     return System.Data.SqlDbType.Decimal;
                 case "section7":
-                    return System.Data.SqlDbType.Int;
+                    return System.Data.SqlDbType.VarChar;
                 case "refund":
-                    return System.Data.SqlDbType.Int;
+                    return System.Data.SqlDbType.VarChar;
                 case "autorefund":
-                    return System.Data.SqlDbType.Int;
+                    return System.Data.SqlDbType.VarChar;
                 case "NoteValue":
                     return System.Data.SqlDbType.Decimal;
                 case "OtherCharges":
