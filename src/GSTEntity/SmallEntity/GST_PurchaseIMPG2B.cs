@@ -169,7 +169,7 @@ namespace GSTEntity
                 case "Flag_C1": return System.Data.SqlDbType.VarChar;
                 case "Flag_C2": return System.Data.SqlDbType.VarChar;
                 case "Flag_N1": return System.Data.SqlDbType.Decimal;
-                case "FLag_N2": return System.Data.SqlDbType.Decimal;
+                case "Flag_N2": return System.Data.SqlDbType.Decimal;
                 default: return System.Data.SqlDbType.BigInt;
             }
         }
