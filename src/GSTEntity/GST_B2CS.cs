@@ -92,6 +92,7 @@ namespace GSTEntity
         public string section7 { get; set; }
         [DataMember]
         public string UnitCode { get; set; }
+        [DataMember]
         public int DeleteRow;
         public GST_B2CS()
         {

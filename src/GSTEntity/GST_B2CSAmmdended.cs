@@ -129,6 +129,7 @@ namespace GSTEntity
 
         [DataMember]
         public int Delflag { get; set; }
+        [DataMember]
         public int DeleteRow;
         public GST_B2CSAmmdended()
         {

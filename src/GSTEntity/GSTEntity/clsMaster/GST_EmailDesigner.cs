@@ -15,6 +15,7 @@ namespace GSTEntity
 		#endregion 
         
 		#region Public Properties   
+        [DataMember]
         public int DeleteRow;
 
         [DataMember] 

@@ -12,6 +12,7 @@ namespace GSTEntity
     [DataContract]
     public class GST_SaleRegisterMaster : EntityBaseNew
     {
+        [DataMember]
         public int DeleteRow = 0;
 
         [DataMember]
