@@ -23,6 +23,7 @@ namespace GSTEntity
 
 		#region Properties
     
+                    [DataMember]
                     public long Id  { get; set; } 
 
 

@@ -35,6 +35,7 @@ namespace GSTEntity
 
         public long Id { get; set; }
 
+        [DataMember]
         public long MasterID { get; set; }
 
 

@@ -47,6 +47,7 @@ namespace GSTEntity
         [DataMember()]
         public Int32 DealerType { get; set; }
 
+        [DataMember()]
         public string GSTIN { get; set; }
 
         [DataMember()]

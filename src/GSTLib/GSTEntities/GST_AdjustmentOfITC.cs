@@ -124,6 +124,7 @@ namespace GSTEntity
         [DataMember]
         public decimal CloseITC_CESS { get; set; }
 
+        [DataMember]
         public decimal Flag_D1 { get; set; }
 
         [DataMember]

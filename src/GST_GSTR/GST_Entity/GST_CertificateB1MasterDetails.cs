@@ -13,6 +13,7 @@ namespace GSTEntity
         public int DeleteRow;
         [DataMember]
         public long Id { get; set; }
+        [DataMember]
         public long MasterID { get; set; }
         [DataMember]
         public long AssesseeId { get; set; }
