@@ -89,6 +89,8 @@ public class EntityBaseNewTests
         Assert.Equal(MySqlDbType.Decimal, place.CurrObjMySqlDbType("NoSuchColumn"));
         Assert.Equal(System.Data.SqlDbType.BigInt, place.CurrObjSqlDbType("DelFlag"));
         Assert.Equal(System.Data.SqlDbType.Decimal, place.CurrObjSqlDbType("FlagN1"));
+        Assert.Equal(System.Data.SqlDbType.VarChar, new GST_SaleRegisterMasterEinv().CurrObjSqlDbType("section7"));
+        Assert.Equal(System.Data.SqlDbType.Decimal, new GST_ItemwiseSaleRegister().CurrObjSqlDbType("CESSRate"));
         Assert.Equal("DelFlag", place.GetDelFlag());
         Assert.Equal(0, place.IsDeleteRow());
         place.DeleteRow = 1;

@@ -65,6 +65,18 @@ public class TransferTests
     }
 
     [Fact]
+    public void DataContractsCarryTheDeleteMark()
+    {
+        var serializer = new System.Runtime.Serialization.DataContractSerializer(typeof(GST_TdsDetails));
+        var stream = new System.IO.MemoryStream();
+        serializer.WriteObject(stream, new GST_TdsDetails { DeleteRow = 1, Id = 5 });
+        stream.Position = 0;
+        var back = (GST_TdsDetails)serializer.ReadObject(stream);
+        Assert.Equal(5L, back.GetId());
+        Assert.Equal(1, back.IsDeleteRow());
+    }
+
+    [Fact]
     public void BytesThatAreNotBzip2AreRefused()
     {
         byte[] plain = Encoding.ASCII.GetBytes("not compressed at all");
