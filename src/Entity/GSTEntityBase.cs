@@ -622,7 +622,7 @@ namespace GSTEntity
         {
             System.Runtime.Serialization.Formatters.Binary.BinaryFormatter bf = new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter();
             System.IO.MemoryStream sr = new System.IO.MemoryStream();
-            Web.Ziper.BZip2.WebBinaryZipOutStream bzip = new Web.Ziper.BZip2.WebBinaryZipOutStream(sr);
+            ICSharpCode.SharpZipLib.BZip2.BZip2OutputStream bzip = new ICSharpCode.SharpZipLib.BZip2.BZip2OutputStream(sr);
 
             Object obData = (Object)arrList;
             bf.Serialize(bzip, obData);
@@ -636,7 +636,7 @@ namespace GSTEntity
         {
             System.Runtime.Serialization.Formatters.Binary.BinaryFormatter bf = new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter();
             System.IO.MemoryStream sr = new System.IO.MemoryStream();
-            Web.Ziper.BZip2.WebBinaryZipOutStream bzip = new Web.Ziper.BZip2.WebBinaryZipOutStream(sr);
+            ICSharpCode.SharpZipLib.BZip2.BZip2OutputStream bzip = new ICSharpCode.SharpZipLib.BZip2.BZip2OutputStream(sr);
 
             Object obData = (Object)arrList;
             bf.Serialize(bzip, obData);
@@ -648,20 +648,20 @@ namespace GSTEntity
         public static List<EntityPChild> GetByteList(byte[] bData)
         {
             System.Runtime.Serialization.Formatters.Binary.BinaryFormatter bf = new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter();
-            Web.Ziper.BZip2.WebBinaryZipInStream Unzip = new Web.Ziper.BZip2.WebBinaryZipInStream(new System.IO.MemoryStream(bData));
+            ICSharpCode.SharpZipLib.BZip2.BZip2InputStream Unzip = new ICSharpCode.SharpZipLib.BZip2.BZip2InputStream(new System.IO.MemoryStream(bData));
             return (List<EntityPChild>)(bf.Deserialize(Unzip));
         }
         public static Object GetByteList1(byte[] bData)
         {
             System.Runtime.Serialization.Formatters.Binary.BinaryFormatter bf = new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter();
-            Web.Ziper.BZip2.WebBinaryZipInStream Unzip = new Web.Ziper.BZip2.WebBinaryZipInStream(new System.IO.MemoryStream(bData));
+            ICSharpCode.SharpZipLib.BZip2.BZip2InputStream Unzip = new ICSharpCode.SharpZipLib.BZip2.BZip2InputStream(new System.IO.MemoryStream(bData));
             return (bf.Deserialize(Unzip));
         }
         public static Byte[] GetArrayListByte(System.Collections.ArrayList arrList)
         {
             System.Runtime.Serialization.Formatters.Binary.BinaryFormatter bf = new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter();
             System.IO.MemoryStream sr = new System.IO.MemoryStream();
-            Web.Ziper.BZip2.WebBinaryZipOutStream bzip = new Web.Ziper.BZip2.WebBinaryZipOutStream(sr);
+            ICSharpCode.SharpZipLib.BZip2.BZip2OutputStream bzip = new ICSharpCode.SharpZipLib.BZip2.BZip2OutputStream(sr);
             Object obData = (Object)arrList;
             bf.Serialize(bzip, obData);
             bzip.Flush();
@@ -672,7 +672,7 @@ namespace GSTEntity
         public static System.Collections.ArrayList GetArrayByteList(byte[] bData)
         {
             System.Runtime.Serialization.Formatters.Binary.BinaryFormatter bf = new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter();
-            Web.Ziper.BZip2.WebBinaryZipInStream Unzip = new Web.Ziper.BZip2.WebBinaryZipInStream(new System.IO.MemoryStream(bData));
+            ICSharpCode.SharpZipLib.BZip2.BZip2InputStream Unzip = new ICSharpCode.SharpZipLib.BZip2.BZip2InputStream(new System.IO.MemoryStream(bData));
             return (System.Collections.ArrayList)(bf.Deserialize(Unzip));
         }
     }

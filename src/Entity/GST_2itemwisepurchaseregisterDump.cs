@@ -6,7 +6,7 @@ using System.Data.SqlClient;
 using System.Runtime.Serialization;
 using System.Runtime.Serialization.Formatters.Binary;
 using GSTUtility;
-using Web.Ziper.BZip2;
+using ICSharpCode.SharpZipLib.BZip2;
 
 namespace GSTEntity
 {

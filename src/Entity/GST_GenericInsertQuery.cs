@@ -8,7 +8,7 @@ using System.Data.SqlClient;
 using System.Runtime.Serialization;
 using System.IO;
 using GSTUtility;
-using Web.Ziper.BZip2;
+using ICSharpCode.SharpZipLib.BZip2;
 
 namespace GSTEntity
 {
@@ -259,7 +259,7 @@ namespace GSTEntity
         {
             DataContractSerializer serializer = new DataContractSerializer(typeof(List<GST_GenericInsertQuery>));
             MemoryStream outputmemorystream = new MemoryStream();
-            WebBinaryZipOutStream outputstream = new WebBinaryZipOutStream(outputmemorystream);
+            BZip2OutputStream outputstream = new BZip2OutputStream(outputmemorystream);
             serializer.WriteObject(outputstream, arrList);
             outputstream.Flush();
             outputstream.Close();
@@ -269,7 +269,7 @@ namespace GSTEntity
         public static List<GST_GenericInsertQuery> GetByteList(byte[] bData)
         {
             DataContractSerializer serializer = new DataContractSerializer(typeof(List<GST_GenericInsertQuery>));
-            WebBinaryZipInStream inputstream = new WebBinaryZipInStream(new MemoryStream(bData));
+            BZip2InputStream inputstream = new BZip2InputStream(new MemoryStream(bData));
             return (List<GST_GenericInsertQuery>)serializer.ReadObject(inputstream);
         }
     }

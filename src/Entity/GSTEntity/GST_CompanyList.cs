@@ -4,7 +4,7 @@ using System.Data.SqlClient;
 
 using MySql.Data.MySqlClient;
 using System.Data;
-using Web.Ziper;
+using ICSharpCode.SharpZipLib;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 
