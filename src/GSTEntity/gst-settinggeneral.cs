@@ -8,7 +8,6 @@ using System.Runtime.Serialization;
 
 namespace GSTEntity
 {
-    //T002
     [Serializable]
     [DataContract]
     public class GST_SettingMasterGeneral : EntityBaseNew
@@ -76,5 +75,4 @@ namespace GSTEntity
         }
     }
 
-    //T002 End
 }

@@ -8,7 +8,6 @@ using System.Runtime.Serialization;
 
 namespace GSTEntity
 {
-    //T002
     [Serializable]
     [DataContract]
     public class GST_SettingLog : EntityBaseNew
@@ -104,5 +103,4 @@ namespace GSTEntity
         }
     }
 
-    //T002End
 }

@@ -9,7 +9,6 @@ using System.Runtime.Serialization;
 
 namespace GSTEntity
 {
-    //T002
     [Serializable]
     [DataContract]
     public class GST_SettingMaster : EntityBaseNew
@@ -219,5 +218,4 @@ namespace GSTEntity
         }
     }
 
-    //T002
 }

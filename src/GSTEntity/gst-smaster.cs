@@ -8,7 +8,6 @@ using System.Runtime.Serialization;
 
 namespace GSTEntity
 {
-    //T002
     [Serializable]
     [DataContract]   
     public class GST_smaster : EntityBaseNew
@@ -120,5 +119,4 @@ namespace GSTEntity
         }
 
     }
-    //T002
 }

@@ -8,7 +8,6 @@ using System.Runtime.Serialization;
 
 namespace GSTEntity
 {
-    //T002
     [Serializable]
     [DataContract]   
     public class GST_TallyImportSettingMas:EntityBaseNew
@@ -116,5 +115,4 @@ namespace GSTEntity
         }
 
     }
-    //T002
 }
