@@ -624,8 +624,7 @@ namespace GSTEntity
             System.IO.MemoryStream sr = new System.IO.MemoryStream();
             ICSharpCode.SharpZipLib.BZip2.BZip2OutputStream bzip = new ICSharpCode.SharpZipLib.BZip2.BZip2OutputStream(sr);
 
-            Object obData = (Object)arrList;
-            bf.Serialize(bzip, obData);
+            bf.Serialize(bzip, arrList);
             bzip.Flush();
             bzip.Close();
             return sr.ToArray();
@@ -638,8 +637,7 @@ namespace GSTEntity
             System.IO.MemoryStream sr = new System.IO.MemoryStream();
             ICSharpCode.SharpZipLib.BZip2.BZip2OutputStream bzip = new ICSharpCode.SharpZipLib.BZip2.BZip2OutputStream(sr);
 
-            Object obData = (Object)arrList;
-            bf.Serialize(bzip, obData);
+            bf.Serialize(bzip, arrList);
             bzip.Flush();
             bzip.Close();
             return sr.ToArray();
@@ -662,8 +660,7 @@ namespace GSTEntity
             System.Runtime.Serialization.Formatters.Binary.BinaryFormatter bf = new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter();
             System.IO.MemoryStream sr = new System.IO.MemoryStream();
             ICSharpCode.SharpZipLib.BZip2.BZip2OutputStream bzip = new ICSharpCode.SharpZipLib.BZip2.BZip2OutputStream(sr);
-            Object obData = (Object)arrList;
-            bf.Serialize(bzip, obData);
+            bf.Serialize(bzip, arrList);
             bzip.Flush();
             bzip.Close();
             return sr.ToArray();
