@@ -29,7 +29,7 @@ namespace GSTEntity
                 if (field.FieldType.GetInterface("ICloneable", true) != null)
                 {
                     System.ICloneable copy = (System.ICloneable)field.GetValue(this);
-                    cloneableValues[i].SetValue(newObject, copy.Clone());
+                    cloneableValues[i].SetValue(newObject, copy == null ? null : copy.Clone());
                 }
                 else
                 {
@@ -37,7 +37,7 @@ namespace GSTEntity
                 }
 
 
-                if (field.FieldType.GetInterface("IEnumerable", true) != null)
+                if (field.FieldType.GetInterface("IEnumerable", true) != null && field.GetValue(this) != null)
                 {
                     System.Collections.IEnumerable structure = (System.Collections.IEnumerable)field.GetValue(this);
                     System.Type genericListTypeInterface = cloneableValues[i].FieldType.GetInterface("IList", true);
@@ -48,6 +48,11 @@ namespace GSTEntity
                     if (genericListTypeInterface != null)
                     {
                         System.Collections.IList list = (System.Collections.IList)cloneableValues[i].GetValue(newObject);
+                        if (list == structure)
+                        {
+                            list = (System.Collections.IList)System.Activator.CreateInstance(list.GetType(), structure);
+                            cloneableValues[i].SetValue(newObject, list);
+                        }
 
                         foreach (object item in structure)
                         {
@@ -62,8 +67,13 @@ namespace GSTEntity
                     else if (dictionaryTypeInterface != null)
                     {
                         System.Collections.IDictionary dictionary = (System.Collections.IDictionary)cloneableValues[i].GetValue(newObject);
+                        if (dictionary == structure)
+                        {
+                            dictionary = (System.Collections.IDictionary)System.Activator.CreateInstance(dictionary.GetType(), structure);
+                            cloneableValues[i].SetValue(newObject, dictionary);
+                        }
                         j = 0;
-                        foreach (System.Collections.DictionaryEntry item in structure)
+                        foreach (System.Collections.DictionaryEntry item in (System.Collections.IDictionary)structure)
                         {
                             if (item.Value.GetType().GetInterface("ICloneable", true) != null)
                             {
@@ -86,14 +96,14 @@ namespace GSTEntity
                 if (property.PropertyType.GetInterface("ICloneable", true) != null)
                 {
                     System.ICloneable copy = (System.ICloneable)property.GetValue(this, null);
-                    cloneableProperties[i].SetValue(newObject, copy.Clone(), null);
+                    cloneableProperties[i].SetValue(newObject, copy == null ? null : copy.Clone(), null);
                 }
                 else
                 {
                     cloneableProperties[i].SetValue(newObject, property.GetValue(this, null), null);
                 }
 
-                if (property.PropertyType.GetInterface("IEnumerable", true) != null)
+                if (property.PropertyType.GetInterface("IEnumerable", true) != null && property.GetValue(this, null) != null)
                 {
                     System.Collections.IEnumerable structure = (System.Collections.IEnumerable)property.GetValue(this, null);
                     System.Type genericListTypeInterface = cloneableProperties[i].PropertyType.GetInterface("IList", true);
@@ -102,6 +112,11 @@ namespace GSTEntity
                     if (genericListTypeInterface != null)
                     {
                         System.Collections.IList list = (System.Collections.IList)cloneableProperties[i].GetValue(newObject, null);
+                        if (list == structure)
+                        {
+                            list = (System.Collections.IList)System.Activator.CreateInstance(list.GetType(), structure);
+                            cloneableProperties[i].SetValue(newObject, list, null);
+                        }
                         foreach (object item in structure)
                         {
                             if (item.GetType().GetInterface("ICloneable", true) != null)
@@ -115,8 +130,13 @@ namespace GSTEntity
                     else if (dictionaryTypeInterface != null)
                     {
                         System.Collections.IDictionary dictionary = (System.Collections.IDictionary)cloneableProperties[i].GetValue(newObject, null);
+                        if (dictionary == structure)
+                        {
+                            dictionary = (System.Collections.IDictionary)System.Activator.CreateInstance(dictionary.GetType(), structure);
+                            cloneableProperties[i].SetValue(newObject, dictionary, null);
+                        }
                         j = 0;
-                        foreach (System.Collections.DictionaryEntry item in structure)
+                        foreach (System.Collections.DictionaryEntry item in (System.Collections.IDictionary)structure)
                         {
                             if (item.Value.GetType().GetInterface("ICloneable", true) != null)
                             {
@@ -167,7 +187,7 @@ namespace GSTEntity
                 if (field.FieldType.GetInterface("ICloneable", true) != null)
                 {
                     System.ICloneable copy = (System.ICloneable)field.GetValue(this);
-                    cloneableValues[i].SetValue(newObject, copy.Clone());
+                    cloneableValues[i].SetValue(newObject, copy == null ? null : copy.Clone());
                 }
                 else
                 {
@@ -175,7 +195,7 @@ namespace GSTEntity
                 }
 
 
-                if (field.FieldType.GetInterface("IEnumerable", true) != null)
+                if (field.FieldType.GetInterface("IEnumerable", true) != null && field.GetValue(this) != null)
                 {
                     System.Collections.IEnumerable structure = (System.Collections.IEnumerable)field.GetValue(this);
                     System.Type genericListTypeInterface = cloneableValues[i].FieldType.GetInterface("IList", true);
@@ -186,6 +206,11 @@ namespace GSTEntity
                     if (genericListTypeInterface != null)
                     {
                         System.Collections.IList list = (System.Collections.IList)cloneableValues[i].GetValue(newObject);
+                        if (list == structure)
+                        {
+                            list = (System.Collections.IList)System.Activator.CreateInstance(list.GetType(), structure);
+                            cloneableValues[i].SetValue(newObject, list);
+                        }
 
                         foreach (object item in structure.Cast<object>().ToList())
                         {
@@ -200,8 +225,13 @@ namespace GSTEntity
                     else if (dictionaryTypeInterface != null)
                     {
                         System.Collections.IDictionary dictionary = (System.Collections.IDictionary)cloneableValues[i].GetValue(newObject);
+                        if (dictionary == structure)
+                        {
+                            dictionary = (System.Collections.IDictionary)System.Activator.CreateInstance(dictionary.GetType(), structure);
+                            cloneableValues[i].SetValue(newObject, dictionary);
+                        }
                         j = 0;
-                        foreach (System.Collections.DictionaryEntry item in structure)
+                        foreach (System.Collections.DictionaryEntry item in (System.Collections.IDictionary)structure)
                         {
                             if (item.Value.GetType().GetInterface("ICloneable", true) != null)
                             {
@@ -224,14 +254,14 @@ namespace GSTEntity
                 if (property.PropertyType.GetInterface("ICloneable", true) != null)
                 {
                     System.ICloneable copy = (System.ICloneable)property.GetValue(this, null);
-                    cloneableProperties[i].SetValue(newObject, copy.Clone(), null);
+                    cloneableProperties[i].SetValue(newObject, copy == null ? null : copy.Clone(), null);
                 }
                 else
                 {
                     cloneableProperties[i].SetValue(newObject, property.GetValue(this, null), null);
                 }
 
-                if (property.PropertyType.GetInterface("IEnumerable", true) != null)
+                if (property.PropertyType.GetInterface("IEnumerable", true) != null && property.GetValue(this, null) != null)
                 {
                     System.Collections.IEnumerable structure = (System.Collections.IEnumerable)property.GetValue(this, null);
                     System.Type genericListTypeInterface = cloneableProperties[i].PropertyType.GetInterface("IList", true);
@@ -240,6 +270,11 @@ namespace GSTEntity
                     if (genericListTypeInterface != null)
                     {
                         System.Collections.IList list = (System.Collections.IList)cloneableProperties[i].GetValue(newObject, null);
+                        if (list == structure)
+                        {
+                            list = (System.Collections.IList)System.Activator.CreateInstance(list.GetType(), structure);
+                            cloneableProperties[i].SetValue(newObject, list, null);
+                        }
                         foreach (object item in structure)
                         {
                             if (item.GetType().GetInterface("ICloneable", true) != null)
@@ -253,8 +288,13 @@ namespace GSTEntity
                     else if (dictionaryTypeInterface != null)
                     {
                         System.Collections.IDictionary dictionary = (System.Collections.IDictionary)cloneableProperties[i].GetValue(newObject, null);
+                        if (dictionary == structure)
+                        {
+                            dictionary = (System.Collections.IDictionary)System.Activator.CreateInstance(dictionary.GetType(), structure);
+                            cloneableProperties[i].SetValue(newObject, dictionary, null);
+                        }
                         j = 0;
-                        foreach (System.Collections.DictionaryEntry item in structure)
+                        foreach (System.Collections.DictionaryEntry item in (System.Collections.IDictionary)structure)
                         {
                             if (item.Value.GetType().GetInterface("ICloneable", true) != null)
                             {

@@ -146,4 +146,66 @@ public class EntityBaseNewTests
         Assert.Equal(10m, summary.value);
         Assert.Equal(3, summaryCopy.PartyCount);
     }
+
+    public class TaggedRow : EntityBaseNew
+    {
+        public string Memo;
+        public List<string> NoteField = new List<string> { "a", "b" };
+        public Dictionary<string, string> TagField = new Dictionary<string, string> { { "k", "v" } };
+        public List<string> Notes { get; set; } = new List<string> { "c", "d" };
+        public Dictionary<string, string> Tags { get; set; } = new Dictionary<string, string> { { "x", "y" } };
+    }
+
+    public class TaggedSummary : WGST.RegisterSummary
+    {
+        public string Memo;
+        public List<string> NoteField = new List<string> { "a", "b" };
+        public Dictionary<string, string> TagField = new Dictionary<string, string> { { "k", "v" } };
+        public List<string> Notes { get; set; } = new List<string> { "c", "d" };
+        public Dictionary<string, string> Tags { get; set; } = new Dictionary<string, string> { { "x", "y" } };
+    }
+
+    [Fact]
+    public void CloneGivesTheCopyItsOwnCollectionsAndKeepsEmptyValues()
+    {
+        var row = new TaggedRow();
+        row.NotifyPropertychange("Notes");
+        var copy = (TaggedRow)row.Clone();
+        copy.NotifyPropertychange("Tags");
+        copy.NoteField.Add("e");
+        copy.Notes.Add("f");
+        copy.TagField["k2"] = "w";
+        copy.Tags["x2"] = "z";
+        Assert.Equal(new[] { "Notes" }, row.PropertychangeList);
+        Assert.Equal(new[] { "a", "b" }, row.NoteField);
+        Assert.Equal(new[] { "c", "d", "f" }, copy.Notes);
+        Assert.Equal(new[] { "c", "d" }, row.Notes);
+        Assert.Equal("v", copy.TagField["k"]);
+        Assert.Single(row.TagField);
+        Assert.Single(row.Tags);
+
+        var summary = new TaggedSummary { Particulars = null };
+        var summaryCopy = (TaggedSummary)summary.Clone();
+        summaryCopy.NoteField.Add("e");
+        summaryCopy.Notes.Add("f");
+        summaryCopy.TagField["k2"] = "w";
+        summaryCopy.Tags["x2"] = "z";
+        Assert.Null(summaryCopy.Particulars);
+        Assert.Equal(new[] { "a", "b" }, summary.NoteField);
+        Assert.Equal(new[] { "c", "d" }, summary.Notes);
+        Assert.Equal("y", summaryCopy.Tags["x"]);
+        Assert.Single(summary.TagField);
+        Assert.Single(summary.Tags);
+
+        var place = new GST_BusinessPlace { City = null, PIN = "411001" };
+        var placeCopy = (GST_BusinessPlace)place.Clone();
+        Assert.Null(placeCopy.City);
+        Assert.Equal("411001", placeCopy.PIN);
+        var bare = (TaggedRow)new TaggedRow { NoteField = null, Notes = null }.Clone();
+        Assert.Null(bare.NoteField);
+        Assert.Null(bare.Notes);
+        var bareSummary = (TaggedSummary)new TaggedSummary { NoteField = null, Notes = null }.Clone();
+        Assert.Null(bareSummary.NoteField);
+        Assert.Null(bareSummary.Notes);
+    }
 }
