@@ -393,6 +393,7 @@ namespace GSTEntity
 		}
 
 		public EntityBaseNew(int TotalItemParam)
+			: this()
 		{
 			TotalItem = TotalItemParam;
 			Position = -1;

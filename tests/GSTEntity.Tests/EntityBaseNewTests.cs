@@ -57,9 +57,14 @@ public class EntityBaseNewTests
         Assert.Equal(new object[] { 7, "abc", 3.5 }, values);
         Assert.Equal(new List<MySqlDbType> { MySqlDbType.Int32, MySqlDbType.VarChar, MySqlDbType.VarChar }, types);
 
-        var assessee = new AssesseeMaster();
+        var assessee = new AssesseeMaster { LegalName = "Acme", TAN = null };
         Assert.Equal(14, assessee.TotalItem);
-        Assert.Null(assessee.Propertylist);
+        assessee.InitPos();
+        assessee.MoveNext();
+        Assert.Equal("Acme", assessee.CurrObjectVal());
+        var assesseeCopy = (AssesseeMaster)assessee.Clone();
+        Assert.Equal("Acme", assesseeCopy.LegalName);
+        Assert.Null(assesseeCopy.TAN);
         Assert.Equal("companylist", new companylist().GetTableName());
     }
 
