@@ -609,7 +609,7 @@ namespace GSTEntity
         {
             bool ret = true;
 
-            if (Childs.Count - 1 == 0)
+            if (Childs.Count == 0)
             {
                 ret = false;
             }
@@ -627,7 +627,7 @@ namespace GSTEntity
 
             Position = Position + 1;
 
-            if (Position >= Childs.Count - 1)
+            if (Position >= Childs.Count)
             {
                 ret = false;
             }
@@ -650,7 +650,7 @@ namespace GSTEntity
         public bool IsLastItem()
         {
             bool ret = false;
-            if (Position + 1 == Childs.Count - 1)
+            if (Position + 1 == Childs.Count)
             {
                 ret = true;
             }

@@ -22,20 +22,28 @@ public class TransferTests
     }
 
     [Fact]
-    public void ChildrenTakeTheirMastersIdAndWalkAsWritten()
+    public void ChildrenTakeTheirMastersIdAndWalkEachChild()
     {
         var pc = PremiseWithPlaces(3);
         var place = (GST_BusinessPlace)pc.Childs[2];
         Assert.Equal(12L, place.PremiseMasterId);
         Assert.Equal(34L, place.AssesseeId);
 
+        var walked = new List<string>();
         Assert.True(pc.InitPos());
         Assert.True(pc.IsFirstItem());
-        Assert.True(pc.MoveNext());
-        Assert.True(pc.IsLastItem());
-        Assert.False(pc.MoveNext());
+        do
+        {
+            walked.Add(((GST_BusinessPlace)pc.Childs[pc.Position]).City);
+            Assert.Equal(walked.Count == 3, pc.IsLastItem());
+        } while (pc.MoveNext());
+        Assert.Equal(new[] { "City0", "City1", "City2" }, walked);
 
-        Assert.False(PremiseWithPlaces(1).InitPos());
+        var one = PremiseWithPlaces(1);
+        Assert.True(one.InitPos());
+        Assert.True(one.IsLastItem());
+        Assert.False(one.MoveNext());
+        Assert.False(PremiseWithPlaces(0).InitPos());
     }
 
     [Fact]
