@@ -212,7 +212,7 @@ namespace GSTEntity
                             cloneableValues[i].SetValue(newObject, list);
                         }
 
-                        foreach (object item in structure.Cast<object>().ToList())
+                        foreach (object item in structure)
                         {
                             if (item.GetType().GetInterface("ICloneable", true) != null)
                             {
